@@ -12,6 +12,7 @@ namespace Fivem_Hile_Kontrol {
     public partial class Form1 : MetroSetForm {
         private readonly string Version = "2.0.0.0";
         private readonly string Lisans = "YOUR_LICENSE_ID";
+        private readonly string Sunucu = Environment.GetEnvironmentVariable("UPDATE_SERVER") ?? "https://updates.example/users/";
         private readonly string AktifLisans = "1"; // 0 = Not Allowed, 1 = Allowed
         int i = 0;
         public Form1() {
@@ -32,7 +33,7 @@ namespace Fivem_Hile_Kontrol {
             return Version;
         }
         private void checkForUpdate() {
-            string links = "https://updates.example/users/" + Lisans + "/";
+            string links = Sunucu + Lisans + "/";
             string file = "app.exe";
             string dl;
             string file2 = "version.txt";
@@ -41,6 +42,7 @@ namespace Fivem_Hile_Kontrol {
             Stream data = response.GetResponseStream();
             StreamReader reader = new StreamReader(data);
             dl = reader.ReadLine();
+            response.Close();
 
             if (getVersion() != dl) {
                 MessageBox.Show("Bir sonraki pencerede yeni versiyonun kurulacağı yeri seçin. Ardından aşağıdaki kutucuğa app.exe yazın.", "Update", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -59,7 +61,7 @@ namespace Fivem_Hile_Kontrol {
         }
 
         private void checkForUpdateSlient() {
-            string links = "https://updates.example/users/" + Lisans + "/";
+            string links = Sunucu + Lisans + "/";
             string dl;
             string file2 = "version.txt";
             WebRequest request = WebRequest.Create(links + file2);
@@ -67,6 +69,7 @@ namespace Fivem_Hile_Kontrol {
             Stream data = response.GetResponseStream();
             StreamReader reader = new StreamReader(data);
             dl = reader.ReadLine();
+            response.Close();
 
             if (getVersion() != dl) {
                 MessageBox.Show("Yeni bir versiyon mevcut !", "Update", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -129,7 +132,7 @@ namespace Fivem_Hile_Kontrol {
             return AktifLisans;
         }
         private void lisansCheck() {
-            string links = "https://updates.example/users/" + Lisans + "/";
+            string links = Sunucu + Lisans + "/";
             string dl;
             string lisans = "lisans";
             WebRequest request = WebRequest.Create(links + lisans + ".txt");
@@ -137,6 +140,7 @@ namespace Fivem_Hile_Kontrol {
             Stream data = response.GetResponseStream();
             StreamReader reader = new StreamReader(data);
             dl = reader.ReadLine();
+            response.Close();
 
             if (onlineLisans() != dl) {
                 MessageBox.Show("Lisans Kullanılamaz" , "Lisans Yöneticisi", MessageBoxButtons.OK, MessageBoxIcon.Error);

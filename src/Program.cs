@@ -13,7 +13,8 @@ namespace Fivem_Hile_Kontrol
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new Form1());
+            Form1 form = new Form1();
+            if (!form.IsDisposed) Application.Run(form);
         }
     }
 }
