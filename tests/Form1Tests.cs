@@ -136,9 +136,9 @@ public class Form1Tests : IDisposable {
         var recent = Path.Combine(folder, ".config", "Microsoft", "Windows", "Recent");
         var downloads = Path.Combine(folder, "Downloads");
         var desktop = Path.Combine(folder, "Desktop");
-        foreach (var dir in new[] { recent, Path.Combine(downloads, "sub"), desktop }) Directory.CreateDirectory(dir);
-        var files = new[] { Path.Combine(recent, "eulen.lnk"), Path.Combine(recent, "notes.txt"), Path.Combine(downloads, "sub", "GHinjector.zip"),
-            Path.Combine(downloads, "photo.png"), Path.Combine(desktop, "my-spoofer.exe"), Path.Combine(desktop, "Cheat.txt") };
+        foreach (var dir in new[] { recent, Path.Combine(downloads, "menu"), desktop }) Directory.CreateDirectory(dir);
+        var files = new[] { Path.Combine(recent, "eulen.lnk"), Path.Combine(recent, "notes.txt"), Path.Combine(downloads, "menu", "GHinjector.zip"),
+            Path.Combine(downloads, "menu", "photo.png"), Path.Combine(desktop, "My-Spoofer.exe"), Path.Combine(desktop, "notes.txt") };
         foreach (var file in files) File.WriteAllText(file, "");
         var form = Accepted();
         Environment.SetEnvironmentVariable("HOME", folder);
