@@ -14,10 +14,10 @@ namespace Fivem_Hile_Kontrol {
         private readonly string Lisans = "YOUR_LICENSE_ID";
         private readonly string Sunucu = Environment.GetEnvironmentVariable("UPDATE_SERVER") ?? "https://updates.example/users/";
         private readonly string AktifLisans = "1"; // 0 = Not Allowed, 1 = Allowed
-        int i = 0;
+        int seconds = 0;
         public Form1() {
             InitializeComponent();
-            metroSetButton2.Click += dosomething;
+            metroSetButton2.Click += showLisansKey;
             timer1.Enabled = true;
             timer1.Interval = 1000; //1000 ms = 1 s;
             DialogResult sozlesme = MessageBox.Show(this, "Programı indirip kendi sunucunuzda izinsiz kullanmak yasaktır. Tespiti halinde DMCA lisans haklarınca ceza işlemleri uygulanacaktır.",
@@ -60,7 +60,7 @@ namespace Fivem_Hile_Kontrol {
             }
         }
 
-        private void checkForUpdateSlient() {
+        private void checkForUpdateSilent() {
             string links = Sunucu + Lisans + "/";
             string dl;
             string file2 = "version.txt";
@@ -172,8 +172,8 @@ namespace Fivem_Hile_Kontrol {
         }
 
         private void timer1_Tick(object sender, EventArgs e) {
-            if (i < 14) {
-                i++;
+            if (seconds < 14) {
+                seconds++;
             }
         }
 
@@ -193,7 +193,7 @@ namespace Fivem_Hile_Kontrol {
             checkForUpdate();
             clicked++;
         }
-        private void dosomething(object sender, EventArgs e) {
+        private void showLisansKey(object sender, EventArgs e) {
             if (clicked > 5) {
                 MessageBox.Show(Lisans, "Lisans Anahtarı");
             }
@@ -201,7 +201,7 @@ namespace Fivem_Hile_Kontrol {
 
         private void Form1_Load(object sender, EventArgs e) {
             lisansCheck();
-            checkForUpdateSlient();
+            checkForUpdateSilent();
         }
     }
 }
