@@ -35,16 +35,16 @@ namespace Fivem_Hile_Kontrol {
         private void checkForUpdate() {
             string links = Sunucu + Lisans + "/";
             string file = "app.exe";
-            string dl;
-            string file2 = "version.txt";
-            WebRequest request = WebRequest.Create(links + file2);
+            string latestVersion;
+            string versionFile = "version.txt";
+            WebRequest request = WebRequest.Create(links + versionFile);
             WebResponse response = request.GetResponse();
             Stream data = response.GetResponseStream();
             StreamReader reader = new StreamReader(data);
-            dl = reader.ReadLine();
+            latestVersion = reader.ReadLine();
             response.Close();
 
-            if (getVersion() != dl) {
+            if (getVersion() != latestVersion) {
                 MessageBox.Show("Bir sonraki pencerede yeni versiyonun kurulacağı yeri seçin. Ardından aşağıdaki kutucuğa app.exe yazın.", "Update", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 WebClient client = new WebClient();
                 var binaryData = client.DownloadData(links + file);
@@ -62,16 +62,16 @@ namespace Fivem_Hile_Kontrol {
 
         private void checkForUpdateSilent() {
             string links = Sunucu + Lisans + "/";
-            string dl;
-            string file2 = "version.txt";
-            WebRequest request = WebRequest.Create(links + file2);
+            string latestVersion;
+            string versionFile = "version.txt";
+            WebRequest request = WebRequest.Create(links + versionFile);
             WebResponse response = request.GetResponse();
             Stream data = response.GetResponseStream();
             StreamReader reader = new StreamReader(data);
-            dl = reader.ReadLine();
+            latestVersion = reader.ReadLine();
             response.Close();
 
-            if (getVersion() != dl) {
+            if (getVersion() != latestVersion) {
                 MessageBox.Show("Yeni bir versiyon mevcut !", "Update", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -80,12 +80,12 @@ namespace Fivem_Hile_Kontrol {
             try {
                 var recent = new KnownFolder(KnownFolderType.Recent).Path;
 
-                var tables = Directory
+                var matches = Directory
         .GetFiles(recent, "*.*", SearchOption.AllDirectories)
         .Where(yol => Path.GetFileName(yol).ToLowerInvariant() is string hile && (hile.Contains("3nivr.dll") || hile.Contains("refline-utils.dll") || hile.Contains("bypass") || hile.Contains("tiago") || hile.Contains("666menu") || hile.Contains("terror") || hile.Contains("ghinjector") || hile.Contains("fivex") || hile.Contains("executor") || hile.Contains("brutan") || hile.Contains("injector") || hile.Contains("d0pamine") || hile.Contains("eulen") || hile.Contains("popstar") || hile.Contains("stars cominity") || hile.Contains("auto clicker") || hile.Contains("cheat") || hile.Contains("cheating") || hile.Contains("falloutmenu") || hile.Contains("menuhack") || hile.Contains("loader") || hile.Contains("dumper") || hile.Contains("hack") || hile.Contains("hile") || hile.Contains("menyoo") || hile.Contains("esp") || hile.Contains("compasor devil") || hile.Contains("writeline") || hile.Contains("lynx") || hile.Contains("autosofted") || hile.Contains("dukk1") || hile.Contains("phantom") || hile.Contains("lua") || hile.Contains("fivemock") || hile.Contains("composer devil") || hile.Contains("tiagomodz") || hile.Contains("anakin") || hile.Contains("desudo") || hile.Contains("serendipity") || hile.Contains("sokin") || hile.Contains("redengine") || hile.Contains("dump") || hile.Contains("spoofer") || hile.Contains("enjector") || hile.Contains("unban tools") || hile.Contains("dopamine") || hile.Contains("hoax") || hile.Contains("ionly") || hile.Contains("mod menu") || hile.Contains("menu") || hile.Contains("absolute") || hile.Contains("unex") || hile.Contains("phantom") || hile.Contains("dupe")   || hile.Contains("alien"))).ToList();
 
-                foreach (string table in tables) {
-                    MetroSetMessageBox.Show(this, table, "Recent Hileler", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                foreach (string match in matches) {
+                    MetroSetMessageBox.Show(this, match, "Recent Hileler", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             catch (UnauthorizedAccessException hata) {
@@ -98,12 +98,12 @@ namespace Fivem_Hile_Kontrol {
             
             try {
               var downloads = new KnownFolder(KnownFolderType.Downloads).Path;
-              var tables = Directory
+              var matches = Directory
       .GetFiles(downloads, "*.*", SearchOption.AllDirectories)
       .Where(yol => Path.GetFileName(yol).ToLowerInvariant() is string hile && (hile.Contains("3nivr.dll") || hile.Contains("refline-utils.dll") || hile.Contains("bypass") || hile.Contains("tiago") || hile.Contains("666menu") || hile.Contains("terror") || hile.Contains("ghinjector") || hile.Contains("fivex") || hile.Contains("executor") || hile.Contains("brutan") || hile.Contains("injector") || hile.Contains("d0pamine") || hile.Contains("eulen") || hile.Contains("popstar") || hile.Contains("stars cominity") || hile.Contains("auto clicker") || hile.Contains("cheat") || hile.Contains("cheating") || hile.Contains("falloutmenu") || hile.Contains("menuhack") || hile.Contains("loader") || hile.Contains("dumper") || hile.Contains("hack") || hile.Contains("hile") || hile.Contains("menyoo") || hile.Contains("esp") || hile.Contains("compasor devil") || hile.Contains("writeline") || hile.Contains("lynx") || hile.Contains("autosofted") || hile.Contains("dukk1") || hile.Contains("phantom") || hile.Contains("lua") || hile.Contains("fivemock") || hile.Contains("composer devil") || hile.Contains("tiagomodz") || hile.Contains("anakin") || hile.Contains("desudo") || hile.Contains("serendipity") || hile.Contains("sokin") || hile.Contains("redengine") || hile.Contains("dump") || hile.Contains("spoofer") || hile.Contains("enjector") || hile.Contains("unban tools") || hile.Contains("dopamine") || hile.Contains("hoax") || hile.Contains("ionly") || hile.Contains("mod menu") || hile.Contains("menu") || hile.Contains("absolute") || hile.Contains("unex") || hile.Contains("phantom") || hile.Contains("dupe")  || hile.Contains("alien"))).ToList();
 
-                    foreach (string table in tables) {
-                        MetroSetMessageBox.Show(this, table, "Download Hileler", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    foreach (string match in matches) {
+                        MetroSetMessageBox.Show(this, match, "Download Hileler", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                 }
                 catch (UnauthorizedAccessException hata) {
@@ -117,12 +117,12 @@ namespace Fivem_Hile_Kontrol {
             try {
                 var desktop = new KnownFolder(KnownFolderType.Desktop).Path;
 
-                var tables = Directory
+                var matches = Directory
         .GetFiles(desktop, "*.*", SearchOption.AllDirectories)
         .Where(yol => Path.GetFileName(yol).ToLowerInvariant() is string hile && (hile.Contains("3nivr.dll") || hile.Contains("refline-utils.dll") || hile.Contains("bypass") || hile.Contains("tiago") || hile.Contains("666menu") || hile.Contains("terror") || hile.Contains("ghinjector") || hile.Contains("fivex") || hile.Contains("executor") || hile.Contains("brutan") || hile.Contains("injector") || hile.Contains("d0pamine") || hile.Contains("eulen") || hile.Contains("popstar") || hile.Contains("stars cominity") || hile.Contains("auto clicker") || hile.Contains("cheat") || hile.Contains("cheating") || hile.Contains("falloutmenu") || hile.Contains("menuhack") || hile.Contains("loader") || hile.Contains("dumper") || hile.Contains("hack") || hile.Contains("hile") || hile.Contains("menyoo") || hile.Contains("esp") || hile.Contains("compasor devil") || hile.Contains("writeline") || hile.Contains("lynx") || hile.Contains("autosofted") || hile.Contains("dukk1") || hile.Contains("phantom") || hile.Contains("lua") || hile.Contains("fivemock") || hile.Contains("composer devil") || hile.Contains("tiagomodz") || hile.Contains("anakin") || hile.Contains("desudo") || hile.Contains("serendipity") || hile.Contains("sokin") || hile.Contains("redengine") || hile.Contains("dump") || hile.Contains("spoofer") || hile.Contains("enjector") || hile.Contains("unban tools") || hile.Contains("dopamine") || hile.Contains("hoax") || hile.Contains("ionly") || hile.Contains("mod menu") || hile.Contains("menu") || hile.Contains("absolute") || hile.Contains("unex") || hile.Contains("phantom") || hile.Contains("dupe")   || hile.Contains("alien"))).ToList();
 
-                    foreach (string table in tables) {
-                        MetroSetMessageBox.Show(this, table, "Masaüstü Hileler", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    foreach (string match in matches) {
+                        MetroSetMessageBox.Show(this, match, "Masaüstü Hileler", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                 }
                 catch (UnauthorizedAccessException hata) {
