@@ -3,7 +3,6 @@ using System;
 using System.Net;
 using System.IO;
 using System.Diagnostics;
-using System.Net.NetworkInformation;
 using System.Linq;
 using System.Windows.Forms;
 using Syroot.Windows.IO;
@@ -186,7 +185,7 @@ namespace Fivem_Hile_Kontrol {
         }
         int clicked = 0;
         private void metroSetButton1_Click(object sender, EventArgs e) {
-            System.Diagnostics.Process.Start("https://discord.gg/exampleinvite");
+            Process.Start("https://discord.gg/exampleinvite");
         }
 
         private void metroSetButton2_Click(object sender, EventArgs e) {

@@ -3,7 +3,6 @@
 // Recent as HOME/.config/Microsoft/Windows/Recent (Windows' Recent items under the roaming
 // application data, which Mono places in HOME/.config).
 using System;
-using System.IO;
 
 namespace Syroot.Windows.IO {
     public enum KnownFolderType { Desktop, Downloads, Recent }
